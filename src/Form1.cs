@@ -425,8 +425,16 @@ namespace COVID_19_Analysis
                 url = "https://covid19.mhlw.go.jp/public/opendata/newly_confirmed_cases_daily.csv";
             }
 
-            // Opens the URL with the shell's default handler, normally the browser.
-            System.Diagnostics.Process.Start(url);
+            // Opens the URL with the shell's default handler, normally the browser. Mono 6 on
+            // Linux finds no handler for a URL, so the desktop's xdg-open is called directly there.
+            try
+            {
+                System.Diagnostics.Process.Start(url);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                System.Diagnostics.Process.Start("xdg-open", url);
+            }
 
             return;
         }
@@ -457,6 +465,14 @@ namespace COVID_19_Analysis
                     break;
                 default:
                     break;
+            }
+            // The setting COVID19_DATA_SERVER (for example "http://127.0.0.1:8765") sends the
+            // requests to that server instead, keeping each URL's path; unset, nothing changes.
+            string DataServer = Environment.GetEnvironmentVariable("COVID19_DATA_SERVER");
+            if (!string.IsNullOrEmpty(DataServer))
+            {
+                url = DataServer.TrimEnd('/') + new Uri(url).AbsolutePath;
+                if (filename2 != "") { filename2 = DataServer.TrimEnd('/') + new Uri(filename2).AbsolutePath; }
             }
             // The file extension taken from the URL later becomes the extension of the suggested
             // output file name, ".csv" for all of these sources.
@@ -1605,7 +1621,7 @@ namespace COVID_19_Analysis
                     for (int i = 0; i < this.Data[this.Ntype[FileType]].Prefecture.Length; i++)
                     {
                         PrefectureName[i] = this.Data[this.Ntype[FileType]].Prefecture[i].Name;
-                        OutputNumber[i] = this.Data[this.Ntype[FileType]].Prefecture[i].IncreaseSpeedOfInfectedByTotal[DataNumberTotal];
+                        OutputNumber[i] = this.Data[this.Ntype[FileType]].Prefecture[i].IncreaseSpeedOfInfected[DataNumberTotal];
                     }
                     break;
                 case "当日の新規感染者数":
@@ -1851,7 +1867,7 @@ namespace COVID_19_Analysis
                 int ReportNumber = this.Data[this.Ntype[FileType]].Prefecture[Number].NumberOfInfectedPeople[DataNumberTotal];
                 int ReportNumber2 = this.Data[this.Ntype[FileType]].Prefecture[Number].NumberOfInfectedPeopleDaily[DataNumberIncreasePre];
                 int ReportNumber3 = this.Data[this.Ntype[FileType]].Prefecture[Number].NumberOfInfectedPeopleDaily[DataNumberIncrease];
-                double ReportSpeed = this.Data[this.Ntype[FileType]].Prefecture[Number].IncreaseSpeedOfInfectedByTotal[DataNumberIncrease];
+                double ReportSpeed = this.Data[this.Ntype[FileType]].Prefecture[Number].IncreaseSpeedOfInfected[DataNumberIncrease];
                 dataGridView.Rows.Add(new object[] { Name, ReportNumber, ReportNumber2, ReportNumber3, ReportSpeed });
             }
             return;
