@@ -78,9 +78,10 @@ namespace COVID_19_Analysis
                 NewType = this.WLD;
                 dataGridView = this.dataGridView_WLD;
             }
-            // The slot is replaced before the download. If loading throws part-way, the flag below
-            // stays at its earlier value while the data is already new.
+            // The slot is replaced before the download and the side counts as not loaded until
+            // the flag below is set again, so a load that throws part-way leaves it unloaded.
             this.Data[this.Ntype[NewType]] = new Data();
+            this.FlagGetData[this.Ntype[NewType]] = false;
 
             ClearLabelComment();
             ClearLabelSummary(NewType);
@@ -1475,11 +1476,10 @@ namespace COVID_19_Analysis
                 double Date2 = (this.Data[this.Ntype[FileType]].DateList[i] - this.Data[this.Ntype[FileType]].DateList[i - a]).TotalDays;
                 double GetNumber = NumberOfInfectedPeople[i] - NumberOfInfectedPeople[i - a];
 
-                // At this point NumberOfInfectedPeopleDailyAver[i] is still 0, so the second test
-                // only means "cumulative is non-zero". Date2 == 7 only when the date seven entries
-                // back is exactly seven calendar days earlier; after a gap in the dates, both
-                // arrays keep 0 at that index.
-                if (Date2 == a && NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i] != 0)
+                // Date2 == 7 only when the date seven entries back is exactly seven calendar days
+                // earlier; after a gap in the dates, both arrays keep 0 at that index. The factor
+                // also stays 0 where the count seven days earlier was 0.
+                if (Date2 == a)
                 {
                     NumberOfInfectedPeopleDailyAver[i] = GetNumber;
                     // Weekly growth factor is the cumulative count now divided by the cumulative
@@ -1487,7 +1487,10 @@ namespace COVID_19_Analysis
                     // increase). For example, 1200 now and 1000 a week before gives an increase of
                     // 200 and a factor of 1200 / 1000 = 1.2. The divisor is a double, so this is
                     // floating-point division.
-                    IncreaseSpeedOfInfected[i] = NumberOfInfectedPeople[i] / (NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i]);
+                    if (NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i] != 0)
+                    {
+                        IncreaseSpeedOfInfected[i] = NumberOfInfectedPeople[i] / (NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i]);
+                    }
                 }
             }
 
@@ -1551,12 +1554,15 @@ namespace COVID_19_Analysis
                 double Date2 = (this.Data[this.Ntype[FileType]].DateList[i] - this.Data[this.Ntype[FileType]].DateList[i - a]).TotalDays;
                 double GetNumber = NumberOfInfectedPeople[i] - NumberOfInfectedPeople[i - a];
 
-                if (Date2 == a && NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i] != 0)
+                if (Date2 == a)
                 {
                     NumberOfInfectedPeopleDailyAver[i] = GetNumber;
                     // Same weekly factor as the other calculator: cumulative now / cumulative
                     // seven days earlier.
-                    IncreaseSpeedOfInfected[i] = NumberOfInfectedPeople[i] / (NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i]);
+                    if (NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i] != 0)
+                    {
+                        IncreaseSpeedOfInfected[i] = NumberOfInfectedPeople[i] / (NumberOfInfectedPeople[i] - NumberOfInfectedPeopleDailyAver[i]);
+                    }
                 }
             }
 
@@ -1717,8 +1723,7 @@ namespace COVID_19_Analysis
             {
                 try
                 {
-                    // An empty box means threshold 0, which removes nothing because counts are
-                    // never below 0.
+                    // An empty box means threshold 0, which removes only the areas with no cases.
                     if (ExcludingSmallNumber.Text == null || ExcludingSmallNumber.Text.Length == 0)
                     {
                         ExcludingSmallNumberI = 0;
@@ -1738,9 +1743,9 @@ namespace COVID_19_Analysis
                 {
                     string st2 = Order[i];
                     int a2 = Array.IndexOf<string>(this.Data[this.Ntype[FileType]].PrefectureName, st2);
-                    // Strict comparison: an area whose cumulative count equals the threshold is
-                    // kept.
-                    if (this.Data[this.Ntype[FileType]].Prefecture[a2].NumberOfInfectedPeople[DataNumberTotal] < ExcludingSmallNumberI)
+                    // As the checkbox says, an area whose cumulative count equals the threshold
+                    // is removed too.
+                    if (this.Data[this.Ntype[FileType]].Prefecture[a2].NumberOfInfectedPeople[DataNumberTotal] <= ExcludingSmallNumberI)
                     {
                         Delete.Add(st2);
                     }
@@ -1875,7 +1880,8 @@ namespace COVID_19_Analysis
 
         /// <summary>
         /// Writes the summary: a 16-line preamble, two header rows, then one row per date with
-        /// three columns per area (local elapsed days, cumulative count, weekly factor).
+        /// three columns per area (local elapsed days, cumulative count, new cases in the last
+        /// seven days).
         /// </summary>
         private void Output(string FileType)
         {
@@ -1938,7 +1944,7 @@ namespace COVID_19_Analysis
                     if (st3 == "0") { st3 = ""; }
                     Sheet2[j].Add(st3);
 
-                    string st4 = this.Data[this.Ntype[FileType]].Prefecture[Number].IncreaseSpeedOfInfected[j].ToString();
+                    string st4 = this.Data[this.Ntype[FileType]].Prefecture[Number].NumberOfInfectedPeopleDailyAver[j].ToString();
                     if (st4 == "0") { st4 = ""; }
                     Sheet2[j].Add(st4);
                 }
