@@ -135,6 +135,29 @@ namespace COVID_19_Analysis.Tests
             return Text;
         }
 
+        /// <summary>
+        /// Uses every button of a side that is not loaded, with its first slot checked, and
+        /// checks that none of them does anything.
+        /// </summary>
+        static void EveryButtonDoesNothing(Form1 f, string Side)
+        {
+            List<string> Titles = Dialogs(() =>
+            {
+                Ui.Field<CheckedListBox>(f, "checkedListBox_" + Side).SetItemChecked(0, true);
+                foreach (string Button in new[] { "Sort", "Output", "Top5", "ClearItem", "Graph" })
+                {
+                    Ui.Click(f, "button" + Button + "_" + Side);
+                }
+                Assert.False(Key(f, Side, '\r'));
+            }, Dialog => { });
+            Assert.Empty(Titles);
+            Assert.Empty(Charts());
+            Assert.Empty(Rows(f, Side));
+            Assert.Equal(new[] { "item1", "item2", "item3", "item4", "item5" }, Items(f, Side));
+            Assert.Equal(new[] { 0 }, Checked(f, Side));
+            Assert.Equal("***", Ui.Field<Label>(f, "labelDate_" + Side).Text);
+        }
+
         [Fact]
         public void StartShowsTheEmptyState()
         {
@@ -155,24 +178,8 @@ namespace COVID_19_Analysis.Tests
         {
             this.Ui.Run(f =>
             {
-                foreach (string Side in new[] { "JPN", "WLD" })
-                {
-                    List<string> Titles = Dialogs(() =>
-                    {
-                        foreach (string Button in new[] { "Sort", "Output", "Top5", "ClearItem", "Graph" })
-                        {
-                            Ui.Click(f, "button" + Button + "_" + Side);
-                        }
-                        Ui.Field<CheckedListBox>(f, "checkedListBox_" + Side).SetItemChecked(0, true);
-                        Ui.Click(f, "buttonGraph_" + Side);
-                        Assert.False(Key(f, Side, '\r'));
-                    }, Dialog => { });
-                    Assert.Empty(Titles);
-                    Assert.Empty(Charts());
-                    Assert.Empty(Rows(f, Side));
-                    Assert.Equal(new[] { "item1", "item2", "item3", "item4", "item5" }, Items(f, Side));
-                    Assert.Equal("***", Ui.Field<Label>(f, "labelDate_" + Side).Text);
-                }
+                EveryButtonDoesNothing(f, "JPN");
+                EveryButtonDoesNothing(f, "WLD");
             });
         }
 
@@ -235,16 +242,7 @@ namespace COVID_19_Analysis.Tests
                 {
                     Environment.SetEnvironmentVariable("COVID19_DATA_SERVER", this.Ui.DataServer);
                 }
-                List<string> Titles = Dialogs(() =>
-                {
-                    foreach (string Button in new[] { "Sort", "Output", "Top5", "Graph" })
-                    {
-                        Ui.Click(f, "button" + Button + "_JPN");
-                    }
-                }, Dialog => { });
-                Assert.Empty(Titles);
-                Assert.Empty(Charts());
-                Assert.Equal("***", Ui.Field<Label>(f, "labelDate_JPN").Text);
+                EveryButtonDoesNothing(f, "JPN");
             });
         }
 
