@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -229,11 +228,7 @@ namespace COVID_19_Analysis.Tests
             this.Ui.Run(f =>
             {
                 Ui.Click(f, "buttonGet_JPN");
-                TcpListener Listener = new TcpListener(IPAddress.Loopback, 0);
-                Listener.Start();
-                int Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
-                Listener.Stop();
-                Environment.SetEnvironmentVariable("COVID19_DATA_SERVER", "http://127.0.0.1:" + Port);
+                Environment.SetEnvironmentVariable("COVID19_DATA_SERVER", "http://127.0.0.1:" + Ui.FreePort());
                 try
                 {
                     Assert.ThrowsAny<WebException>(() => Ui.Click(f, "buttonGet_JPN"));

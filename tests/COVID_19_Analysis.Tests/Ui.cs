@@ -24,23 +24,19 @@ namespace COVID_19_Analysis.Tests
     /// </summary>
     public sealed class Ui : IDisposable
     {
-        public readonly string Root;
         public readonly string DataServer;
         readonly Process Server;
         Control Marshal;
 
         public Ui()
         {
-            this.Root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(this.Root, "stubs", "serve")))
+            string Root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(Root, "stubs", "serve")))
             {
-                this.Root = Path.GetDirectoryName(this.Root.TrimEnd(Path.DirectorySeparatorChar));
+                Root = Path.GetDirectoryName(Root.TrimEnd(Path.DirectorySeparatorChar));
             }
-            TcpListener Listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
-            Listener.Start();
-            int Port = ((System.Net.IPEndPoint)Listener.LocalEndpoint).Port;
-            Listener.Stop();
-            this.Server = Process.Start(new ProcessStartInfo("sh", Path.Combine(this.Root, "stubs", "serve") + " " + Port) { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
+            int Port = FreePort();
+            this.Server = Process.Start(new ProcessStartInfo("sh", Path.Combine(Root, "stubs", "serve") + " " + Port) { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
             this.Server.BeginErrorReadLine();
             this.Server.BeginOutputReadLine();
             this.DataServer = "http://127.0.0.1:" + Port;
@@ -103,6 +99,18 @@ namespace COVID_19_Analysis.Tests
         public void Dispose()
         {
             this.Server.Kill();
+        }
+
+        /// <summary>
+        /// A loopback port that nothing listens on at the moment.
+        /// </summary>
+        public static int FreePort()
+        {
+            TcpListener Listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            Listener.Start();
+            int Port = ((System.Net.IPEndPoint)Listener.LocalEndpoint).Port;
+            Listener.Stop();
+            return Port;
         }
 
         public static T Field<T>(object o, string Name)
