@@ -89,7 +89,11 @@ namespace COVID_19_Analysis
 
             dataGridView.Rows.Clear();
 
-            ReadFileInformationWeb(NewType, sender, e);
+            // A failed download leaves the side cleared and unloaded.
+            if (ReadFileInformationWeb(NewType, sender, e) == false)
+            {
+                return;
+            }
             // The switch picks the parser by source name. Each branch must build PrefectureName
             // and DateList before allocating Prefecture, because the array size is the number of
             // names.
@@ -442,10 +446,10 @@ namespace COVID_19_Analysis
 
         /// <summary>
         /// Downloads the CSV for FileType and splits it into a header and data lines. The stream is
-        /// decoded as Shift_JIS. If reading fails, the exception message is shown and processing
-        /// continues with whatever lines were read.
+        /// decoded as Shift_JIS. If the download or reading fails, the exception message is shown
+        /// and false is returned, so nothing is processed.
         /// </summary>
-        private void ReadFileInformationWeb(string FileType, object sender, EventArgs e)
+        private bool ReadFileInformationWeb(string FileType, object sender, EventArgs e)
         {
             string url = "";
             string filename2 = "";
@@ -482,11 +486,12 @@ namespace COVID_19_Analysis
             WebClient wc = new WebClient();
             wc.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
 
-            Stream st = wc.OpenRead(url);
+            Stream st;
             List<string> RealDataPart = new List<string>();
             string FirstLine = "";
             try
             {
+                st = wc.OpenRead(url);
                 using (StreamReader sr = new StreamReader(st, Encoding.GetEncoding("Shift_JIS")))
                 {
                     switch (FileType)
@@ -537,6 +542,7 @@ namespace COVID_19_Analysis
             catch (Exception e2)
             {
                 this.labelException.Text = e2.Message;
+                return false;
             }
             string[] a2 = FirstLine.Split(',');
             List<string> b2 = new List<string>();
@@ -564,11 +570,11 @@ namespace COVID_19_Analysis
             // RealDataPart2 and Header2.
             if (FileType == "NHK")
             {
-                st = wc.OpenRead(filename2);
                 List<string> RealDataPart2 = new List<string>();
                 string FirstLine2 = "";
                 try
                 {
+                    st = wc.OpenRead(filename2);
                     using (StreamReader sr = new StreamReader(st, Encoding.GetEncoding("Shift_JIS")))
                     {
                         FirstLine2 = sr.ReadLine();
@@ -581,6 +587,7 @@ namespace COVID_19_Analysis
                 catch (Exception e2)
                 {
                     this.labelException.Text = e2.Message;
+                    return false;
                 }
                 string[] a3 = FirstLine2.Split(',');
                 List<string> b3 = new List<string>();
@@ -602,7 +609,7 @@ namespace COVID_19_Analysis
                 this.Data[this.Ntype[FileType]].RealDataPart2 = RealDataPart2.ToArray();
                 this.Data[this.Ntype[FileType]].Header2 = b3.ToArray();
             }
-            return;
+            return true;
         }
 
         /// <summary>

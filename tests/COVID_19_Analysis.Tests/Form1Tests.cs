@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -231,13 +230,18 @@ namespace COVID_19_Analysis.Tests
                 Environment.SetEnvironmentVariable("COVID19_DATA_SERVER", "http://127.0.0.1:" + Ui.FreePort());
                 try
                 {
-                    Assert.ThrowsAny<WebException>(() => Ui.Click(f, "buttonGet_JPN"));
+                    Ui.Click(f, "buttonGet_JPN");
                 }
                 finally
                 {
                     Environment.SetEnvironmentVariable("COVID19_DATA_SERVER", this.Ui.DataServer);
                 }
+                Assert.NotEqual("", Ui.Field<Label>(f, "labelException").Text);
                 EveryButtonDoesNothing(f, "JPN");
+
+                // The next Get, with the host back, loads the side again.
+                Ui.Click(f, "buttonGet_JPN");
+                Assert.Equal(LastDate, Ui.Field<Label>(f, "labelDate_JPN").Text);
             });
         }
 
