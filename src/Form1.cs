@@ -1740,7 +1740,7 @@ namespace COVID_19_Analysis
                         ExcludingSmallNumberI = int.Parse(ExcludingSmallNumber.Text);
                     }
                 }
-                catch (OverflowException e)
+                catch (Exception e)
                 {
                     this.labelException.Text = e.Message;
                     return;

@@ -326,6 +326,12 @@ namespace COVID_19_Analysis.Tests
                 Assert.False(Key(f, "JPN", '5'));
                 Assert.False(Key(f, "JPN", '\b'));
 
+                // A pasted count that is not a plain number is refused with its message.
+                Ui.Field<TextBox>(f, "textBoxExcludingSmall_JPN").Text = "1,000";
+                Ui.Click(f, "buttonSort_JPN");
+                Assert.NotEqual("", Ui.Field<Label>(f, "labelException").Text);
+                Assert.Equal(5, Names(f, "JPN").Length);
+
                 string Message = "";
                 try
                 {
