@@ -2098,7 +2098,7 @@ namespace COVID_19_Analysis
             int[][] NumberOfDaysElapsedFromFirst = new int[a][];
             int[][] NumberOfInfectedPeople = new int[a][];
             double[][] IncreaseSpeedOfInfected = new double[a][];
-            int[] PrefectureNameOrderETofE2 = new int[a];
+            int[] ListSlotNumber = new int[a];
 
             int Count = 0;
             for (int i = 0; i < PrefectureNameOrder.Length; i++)
@@ -2106,7 +2106,7 @@ namespace COVID_19_Analysis
                 if (PrefectureNameOrder[i] >= 0)
                 {
                     // One-based number of the list slot the area came from.
-                    PrefectureNameOrderETofE2[Count] = i + 1;
+                    ListSlotNumber[Count] = i + 1;
                     PrefectureName[Count] = this.Data[this.Ntype[FileType]].PrefectureName[PrefectureNameOrder[i]];
                     // Clone gives Form2 its own arrays, independent of later reloads of Data.
                     NumberOfDaysElapsedFromFirst[Count] = (int[])this.Data[this.Ntype[FileType]].Prefecture[PrefectureNameOrder[i]].NumberOfDaysElapsedFromFirst.Clone();
@@ -2141,7 +2141,7 @@ namespace COVID_19_Analysis
             int Number = this.Data[this.Ntype[FileType]].DateList.Length - 1;
             string Date = this.Data[this.Ntype[FileType]].DateList[Number].ToShortDateString();
 
-            Form2 f2 = new Form2(FileType, PrefectureNameOrderETofE2, PrefectureName, Date, maxElapsedDay, maxInfectedNumber, maxInfectedSpeed, NumberOfInfectedPeople, NumberOfDaysElapsedFromFirst, IncreaseSpeedOfInfected);
+            Form2 f2 = new Form2(FileType, ListSlotNumber, PrefectureName, Date, maxElapsedDay, maxInfectedNumber, maxInfectedSpeed, NumberOfInfectedPeople, NumberOfDaysElapsedFromFirst, IncreaseSpeedOfInfected);
 
             f2.Show();
             return;

@@ -16,7 +16,7 @@ namespace COVID_19_Analysis
         // One colour per list slot; slot n uses SlotColor[n - 1].
         readonly Color[] SlotColor = new Color[] { Color.Red, Color.Blue, Color.Green, Color.DarkOrange, Color.Purple };
         string FileType;
-        int[] PrefectureNameOrderETofE2;
+        int[] ListSlotNumber;
         string[] PrefectureName;
         string Date;
         int maxElapsedDay;
@@ -28,13 +28,13 @@ namespace COVID_19_Analysis
 
         /// <summary>
         /// Entry i of each array belongs to area i, which came from list slot
-        /// PrefectureNameOrderETofE2[i] (one-based). The maxima are the axes' upper bounds.
+        /// ListSlotNumber[i] (one-based). The maxima are the axes' upper bounds.
         /// </summary>
-        public Form2(string FileType, int[] PrefectureNameOrderETofE2, string[] PrefectureName, string Date, int maxElapsedDay, int maxInfectedNumber, double maxInfectedSpeed, int[][] NumberOfInfectedPeople, int[][] NumberOfDaysElapsedFromFirst, double[][] IncreaseSpeedOfInfected)
+        public Form2(string FileType, int[] ListSlotNumber, string[] PrefectureName, string Date, int maxElapsedDay, int maxInfectedNumber, double maxInfectedSpeed, int[][] NumberOfInfectedPeople, int[][] NumberOfDaysElapsedFromFirst, double[][] IncreaseSpeedOfInfected)
         {
             InitializeComponent();
             this.FileType = FileType;
-            this.PrefectureNameOrderETofE2 = PrefectureNameOrderETofE2;
+            this.ListSlotNumber = ListSlotNumber;
             this.PrefectureName = PrefectureName;
             this.Date = Date;
             this.maxElapsedDay = maxElapsedDay;
@@ -83,7 +83,7 @@ namespace COVID_19_Analysis
 
             for (int i = 0; i < Y.Length; i++)
             {
-                Color Color1 = this.SlotColor[(this.PrefectureNameOrderETofE2[i] - 1) % this.SlotColor.Length];
+                Color Color1 = this.SlotColor[(this.ListSlotNumber[i] - 1) % this.SlotColor.Length];
                 List<PointF> Points = new List<PointF>();
                 for (int j = 0; j < Y[i].Length; j++)
                 {
@@ -107,7 +107,7 @@ namespace COVID_19_Analysis
                         g.FillEllipse(brush, p.X - 2, p.Y - 2, 5, 5);
                     }
                     g.FillRectangle(brush, Plot.Right + 15, Plot.Top + 20 * i + 3, 12, 12);
-                    g.DrawString(this.PrefectureNameOrderETofE2[i] + ": " + this.PrefectureName[i], this.Font, Brushes.Black, Plot.Right + 32, Plot.Top + 20 * i);
+                    g.DrawString(this.ListSlotNumber[i] + ": " + this.PrefectureName[i], this.Font, Brushes.Black, Plot.Right + 32, Plot.Top + 20 * i);
                 }
             }
         }

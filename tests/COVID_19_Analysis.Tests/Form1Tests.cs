@@ -397,7 +397,7 @@ namespace COVID_19_Analysis.Tests
                 Form2 Chart = Charts().Single();
                 Assert.True(Chart.Visible);
                 Assert.Equal(new[] { "ALL", "Osaka", "Hokkaido", "Fukuoka" }, Ui.Field<string[]>(Chart, "PrefectureName"));
-                Assert.Equal(new[] { 1, 3, 4, 5 }, Ui.Field<int[]>(Chart, "PrefectureNameOrderETofE2"));
+                Assert.Equal(new[] { 1, 3, 4, 5 }, Ui.Field<int[]>(Chart, "ListSlotNumber"));
                 Assert.Equal(3991, Ui.Field<int>(Chart, "maxInfectedNumber"));
                 Assert.Equal(20, Ui.Field<int>(Chart, "maxElapsedDay"));
                 Assert.Contains(this.LastDate, Chart.Text);
