@@ -452,7 +452,7 @@ namespace COVID_19_Analysis
         private bool ReadFileInformationWeb(string FileType, object sender, EventArgs e)
         {
             string url = "";
-            string filename2 = "";
+            string url2 = "";
             switch (FileType)
             {
                 case "JHU": //データ
@@ -460,7 +460,7 @@ namespace COVID_19_Analysis
                     break;
                 case "NHK": //各地と都道府県
                     url = "https://www3.nhk.or.jp/n-data/opendata/coronavirus/nhk_news_covid19_prefectures_daily_data.csv";
-                    filename2 = "https://www3.nhk.or.jp/n-data/opendata/coronavirus/nhk_news_covid19_domestic_daily_data.csv";
+                    url2 = "https://www3.nhk.or.jp/n-data/opendata/coronavirus/nhk_news_covid19_domestic_daily_data.csv";
                     break;
                 case "JAG":
                     url = "https://dl.dropboxusercontent.com/s/6mztoeb6xf78g5w/COVID-19.csv";
@@ -477,7 +477,7 @@ namespace COVID_19_Analysis
             if (!string.IsNullOrEmpty(DataServer))
             {
                 url = DataServer.TrimEnd('/') + new Uri(url).AbsolutePath;
-                if (filename2 != "") { filename2 = DataServer.TrimEnd('/') + new Uri(filename2).AbsolutePath; }
+                if (url2 != "") { url2 = DataServer.TrimEnd('/') + new Uri(url2).AbsolutePath; }
             }
             // The file extension taken from the URL later becomes the extension of the suggested
             // output file name, ".csv" for all of these sources.
@@ -574,7 +574,7 @@ namespace COVID_19_Analysis
                 string FirstLine2 = "";
                 try
                 {
-                    st = wc.OpenRead(filename2);
+                    st = wc.OpenRead(url2);
                     using (StreamReader sr = new StreamReader(st, Encoding.GetEncoding("Shift_JIS")))
                     {
                         FirstLine2 = sr.ReadLine();
@@ -846,9 +846,9 @@ namespace COVID_19_Analysis
             for (int i = 0; i < this.Data[this.Ntype[FileType]].Person.Length; i++)
             {
                 string ConsultationPrefectures = this.Data[this.Ntype[FileType]].Person[i].ConsultationPrefectures;
-                DateTime Test = this.Data[this.Ntype[FileType]].Person[i].FixedDate;
+                DateTime FixedDate = this.Data[this.Ntype[FileType]].Person[i].FixedDate;
 
-                int a = Array.IndexOf<DateTime>(this.Data[this.Ntype[FileType]].DateList, Test);
+                int a = Array.IndexOf<DateTime>(this.Data[this.Ntype[FileType]].DateList, FixedDate);
                 int b = Array.IndexOf<string>(this.Data[this.Ntype[FileType]].PrefectureName, ConsultationPrefectures);
 
                 NumberOfInfectedPeopleDaily[b, a]++;
@@ -1591,7 +1591,7 @@ namespace COVID_19_Analysis
             int DataNumberTotal = this.Data[this.Ntype[FileType]].DateList.Length - 1;
             int DataNumberIncreasePre = this.Data[this.Ntype[FileType]].DateList.Length - 2;
 
-            RadioButton SortOrder1 = this.groupBoxSortOrder_JPN.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
+            RadioButton SortOrder = this.groupBoxSortOrder_JPN.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
             RadioButton SortOrderDirection = this.groupBoxSortOrderDirection_JPN.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
             CheckBox ExcludingAreas = this.checkBoxExcludingAreas_JPN;
             CheckBox ExcludingSmall = this.checkBoxExcludingSmall_JPN;
@@ -1602,7 +1602,7 @@ namespace COVID_19_Analysis
 
             if (FileType == this.JPN)
             {
-                SortOrder1 = this.groupBoxSortOrder_JPN.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
+                SortOrder = this.groupBoxSortOrder_JPN.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
                 SortOrderDirection = this.groupBoxSortOrderDirection_JPN.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
                 ExcludingAreas = this.checkBoxExcludingAreas_JPN;
                 ExcludingSmall = this.checkBoxExcludingSmall_JPN;
@@ -1610,7 +1610,7 @@ namespace COVID_19_Analysis
             }
             else if (FileType == this.WLD)
             {
-                SortOrder1 = this.groupBoxSortOrder_WLD.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
+                SortOrder = this.groupBoxSortOrder_WLD.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
                 SortOrderDirection = this.groupBoxSortOrderDirection_WLD.Controls.OfType<RadioButton>().SingleOrDefault(rb => rb.Checked);
                 ExcludingAreas = this.checkBoxExcludingAreas_WLD;
                 ExcludingSmall = this.checkBoxExcludingSmall_WLD;
@@ -1618,7 +1618,7 @@ namespace COVID_19_Analysis
             }
             // The radio buttons are matched by their Japanese captions, so changing a caption in
             // the designer breaks the switch below.
-            SortOrderString = SortOrder1.Text;
+            SortOrderString = SortOrder.Text;
             SortOrderDirectionString = SortOrderDirection.Text;
 
             switch (SortOrderString)
