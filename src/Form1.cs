@@ -248,7 +248,7 @@ namespace COVID_19_Analysis
 
                         if (!PrefectureNameOrder.Contains(searchIndex))
                         {
-                            PrefectureNameOrder[i] = Array.IndexOf<string>(this.Data[this.Ntype[FileType]].PrefectureName, st2);
+                            PrefectureNameOrder[i] = searchIndex;
                         }
                     }
                 }
@@ -1253,7 +1253,6 @@ namespace COVID_19_Analysis
 
             int zen = Array.IndexOf<string>(this.Data[this.Ntype[FileType]].PrefectureName, "全国");
             int[] zen_total = new int[this.Data[this.Ntype[FileType]].DateList.Length];
-            int[] zen_total2 = new int[this.Data[this.Ntype[FileType]].DateList.Length];
             // The national series comes from the second file rather than from the sum of
             // prefectures. Dates present only in the prefecture file stay 0 here.
             for (int i = 0; i < this.Data[this.Ntype[FileType]].RealDataPart2.Length; i++)
@@ -1269,11 +1268,7 @@ namespace COVID_19_Analysis
                 DateTime dat = new DateTime(year, month, day);
 
                 int Col = Array.IndexOf<DateTime>(this.Data[this.Ntype[FileType]].DateList, dat);
-                zen_total2[Col] = NumberOfInfectedPeopleNumberZ;
-            }
-            for (int i = 0; i < this.Data[this.Ntype[FileType]].DateList.Length; i++)
-            {
-                zen_total[i] = zen_total2[i];
+                zen_total[Col] = NumberOfInfectedPeopleNumberZ;
             }
             CalcPrefectureJAGandNHKandMHLW(FileType, zen_total, zen);
 
